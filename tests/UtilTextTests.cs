@@ -141,6 +141,7 @@ public class UtilTextTests : IDisposable {
 	{
 		var drawn = Enumerable.Range (0, 300).Select (_ => Util.GetIntRandom (5, 1)).ToHashSet ();
 		Assert.Equal (new [] { 1, 2, 3, 4, 5 }, drawn.Order ());
+		Assert.Equal (3, Util.GetIntRandom (3, 3));
 		Assert.Equal (16, Util.GetUuidRandom ().Length);
 		Assert.NotEqual (Util.GetUuidRandom (), Util.GetUuidRandom ());
 	}
@@ -274,12 +275,11 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void SizesBelowTheirUnit ()
+	public void SizesBelowTheirUnitAndTrafficOverSeveralSegments ()
 	{
 		Assert.Equal ("512B", Util.GetSizeKB (512));
 		Assert.Equal ("1.5KB", Util.GetSizeMB (1536));
 		Assert.Equal (3000 + 3 * 40, Util.GuessTcpSendLength (3000));
-		Assert.Equal (3, Util.GetIntRandom (3, 3));
 	}
 
 	[Fact]
