@@ -72,14 +72,14 @@ public class HandlerThreadTests {
 	}
 
 	[Fact]
-	public void WorkThatAnswersFalseIsNotPostExecuted ()
+	public async Task WorkThatAnswersFalseIsNotPostExecuted ()
 	{
 		var work = new Work (false);
 		Assert.Equal (0, worker.PostAtFrontOfWorker (work));
 		// onPostExecute would have been posted to the main thread before this runnable reaches it
 		var after = new TaskCompletionSource ();
 		worker.PostToWorker (new Runnable (() => MMHandlerThread.PostToMainThread (new Runnable (after.SetResult))));
-		Assert.True (after.Task.Wait (wait));
+		await after.Task.WaitAsync (wait);
 		Assert.Equal (new [] { "doInBackground" }, work.Calls.Select (c => c.Method));
 	}
 
