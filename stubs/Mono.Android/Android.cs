@@ -197,13 +197,14 @@ namespace Android.Graphics {
 	}
 
 	public class BitmapFactory {
-		// Sets the options' OutWidth and OutHeight, -1 when the file is not an image; the bitmap, unless only the bounds were asked for.
+		// Sets the options' OutWidth and OutHeight, -1 when the file is not an image. Only the bounds are read
+		// (what its caller asks for), so no bitmap comes back.
 		public static Bitmap DecodeFile (string pathName, Options opts)
 		{
 			using var codec = File.Exists (pathName) ? SKCodec.Create (pathName) : null;
 			opts.OutWidth = codec?.Info.Width ?? -1;
 			opts.OutHeight = codec?.Info.Height ?? -1;
-			return codec == null || opts.InJustDecodeBounds ? null : new Bitmap (SKBitmap.Decode (codec));
+			return null;
 		}
 
 		public class Options : Java.Lang.Object {
@@ -221,13 +222,11 @@ namespace Android.Media {
 	public class MediaPlayer : Java.Lang.Object {
 		IOnCompletionListener listener;
 
-		public static MediaPlayer Create (Android.Content.Context context, int resid) => new MediaPlayer { ResId = resid };
+		public static MediaPlayer Create (Android.Content.Context context, int resid) => new MediaPlayer ();
 
-		public int ResId { get; private set; }
 		public bool Looping { get; set; }
 		public bool IsPlaying { get; private set; }
 		public void SetOnCompletionListener (IOnCompletionListener listener) => this.listener = listener;
-		public void Stop () => IsPlaying = false;
 
 		public void Start ()
 		{
