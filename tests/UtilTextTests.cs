@@ -286,11 +286,12 @@ public class UtilTextTests : IDisposable {
 	public void AMissingOrUnwritableFile ()
 	{
 		string missing = Path.Combine (dir, "missing"), underAFile = Path.Combine (dir, "file", "x");
-		File.WriteAllText (Path.Combine (dir, "file"), "");
+		File.WriteAllText (Path.Combine (dir, "file"), "not a zip");
 		Assert.Null (Util.ReadFromFile (missing));
 		Assert.Null (Util.ReadFromFile (null));
 		Assert.False (Util.DeleteFile (missing));
 		Assert.Equal (-1, Util.UnZipFolder (missing, dir));
+		Assert.Equal (-1, Util.UnZipFolder (Path.Combine (dir, "file"), dir));
 		Assert.False (Util.WriteToFile (underAFile, new byte [] { 1 }));
 		Assert.False (Util.WriteToFile (missing, (byte []) null));
 		Util.WriteToFile (underAFile, "text");

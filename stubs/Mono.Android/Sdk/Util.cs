@@ -35,7 +35,7 @@ namespace com.tencent.mm.sdk.platformtools {
 		{
 			try {
 				return work ();
-			} catch (Exception e) when (e is IOException or UnauthorizedAccessException or ArgumentException or NotSupportedException) {
+			} catch (Exception e) when (e is IOException or InvalidDataException or UnauthorizedAccessException or ArgumentException or NotSupportedException) {
 				return fallback;
 			}
 		}
