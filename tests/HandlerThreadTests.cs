@@ -63,12 +63,14 @@ public class HandlerThreadTests {
 		Assert.True (Host.OnMain (() => MMHandlerThread.IsMainThread));
 		Assert.False (MMHandlerThread.IsMainThread);
 		var ran = new BlockingCollection<string> ();
+		MMHandlerThread.PostToMainThreadDelayed (new Runnable (() => ran.Add ("in 30 days")), 30L * 24 * 3600 * 1000);
 		MMHandlerThread.PostToMainThreadDelayed (new Runnable (() => ran.Add ("delayed")), 300);
 		var clock = Stopwatch.StartNew ();
 		MMHandlerThread.PostToMainThread (new Runnable (() => ran.Add (Thread.CurrentThread == Host.MainThread ? "now, on main" : "now, elsewhere")));
 		Assert.Equal ("now, on main", ran.Take ());
 		Assert.Equal ("delayed", ran.Take ());
 		Assert.True (clock.ElapsedMilliseconds >= 250);
+		Assert.Equal ("now", Host.OnMain (() => "now"));
 	}
 
 	[Fact]

@@ -30,6 +30,10 @@ public class PhoneAndProfileTests {
 		watcher.End ();
 		phone.CallState = Ringing;
 		Assert.Equal (2, seen.Count);
+		watcher.Begin (phone);
+		watcher.Begin (phone);
+		phone.CallState = Idle;
+		Assert.Equal (3, seen.Count);
 	}
 
 	[Fact]

@@ -102,7 +102,7 @@ namespace Android.OS {
 				Action run;
 				lock (me.queue) {
 					while (!me.quit && (me.queue.Count == 0 || me.queue [0].When > Environment.TickCount64))
-						Monitor.Wait (me.queue, me.queue.Count == 0 ? Timeout.Infinite : (int) (me.queue [0].When - Environment.TickCount64));
+						Monitor.Wait (me.queue, me.queue.Count == 0 ? Timeout.Infinite : (int) Math.Clamp (me.queue [0].When - Environment.TickCount64, 0, int.MaxValue));
 					if (me.quit)
 						return;
 					run = me.queue [0].Run;

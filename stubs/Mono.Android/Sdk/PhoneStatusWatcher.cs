@@ -16,6 +16,7 @@ namespace com.tencent.mm.sdk.platformtools {
 
 		public void begin (Context context)
 		{
+			end ();
 			this.context = context;
 			context.CallStateChanged += OnCallState;
 		}
