@@ -6,25 +6,25 @@ public class EntryLockTests {
 	[Fact]
 	public void LockHoldsTheNameUntilUnlock ()
 	{
-		Assert.True (MMEntryLock.Lock ("L1.entry"));
-		Assert.True (MMEntryLock.IsLocked ("L1.entry"));
-		Assert.False (MMEntryLock.Lock ("L1.entry"));
-		MMEntryLock.Unlock ("L1.entry");
-		Assert.False (MMEntryLock.IsLocked ("L1.entry"));
+		Assert.True (MMEntryLock.Lock ("entry"));
+		Assert.True (MMEntryLock.IsLocked ("entry"));
+		Assert.False (MMEntryLock.Lock ("entry"));
+		MMEntryLock.Unlock ("entry");
+		Assert.False (MMEntryLock.IsLocked ("entry"));
 	}
 
 	[Fact]
 	public void NamesAreHeldApartAndNullIsANameOfItsOwn ()
 	{
-		Assert.True (MMEntryLock.Lock ("L1.a"));
-		Assert.False (MMEntryLock.IsLocked ("L1.b"));
+		Assert.True (MMEntryLock.Lock ("a"));
+		Assert.False (MMEntryLock.IsLocked ("b"));
 		Assert.False (MMEntryLock.IsLocked (null));
 		Assert.True (MMEntryLock.Lock (null));
 		Assert.False (MMEntryLock.Lock (null));
 		Assert.False (MMEntryLock.IsLocked (""));
 		MMEntryLock.Unlock (null);
 		Assert.False (MMEntryLock.IsLocked (null));
-		Assert.True (MMEntryLock.IsLocked ("L1.a"));
-		MMEntryLock.Unlock ("L1.a");
+		Assert.True (MMEntryLock.IsLocked ("a"));
+		MMEntryLock.Unlock ("a");
 	}
 }

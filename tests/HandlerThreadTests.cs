@@ -4,7 +4,7 @@ using Com.Tencent.MM.Sdk.Platformtools;
 
 namespace Shared.Droid.Tests;
 
-// MMHandlerThread's jobs H1 to H4 under the host's main looper, then the branches they rest on.
+// MMHandlerThread's calls under the host's main looper, then the branches they rest on.
 public class HandlerThreadTests {
 	static readonly TimeSpan wait = TimeSpan.FromSeconds (10);
 	readonly MMHandlerThread worker = new ();
@@ -23,7 +23,7 @@ public class HandlerThreadTests {
 	}
 
 	[Fact]
-	public void H1_Worker ()
+	public void Worker ()
 	{
 		Assert.Same (worker.Looper.Thread, NextWorkerThread ());
 		Assert.NotSame (Thread.CurrentThread, worker.Looper.Thread);
@@ -31,7 +31,7 @@ public class HandlerThreadTests {
 	}
 
 	[Fact]
-	public void H2_WaitWork ()
+	public void WaitWork ()
 	{
 		var work = new Work (true);
 		Assert.Equal (0, worker.PostAtFrontOfWorker (work));
@@ -40,7 +40,7 @@ public class HandlerThreadTests {
 	}
 
 	[Fact]
-	public void H3_Reset ()
+	public void Reset ()
 	{
 		var old = worker.Looper.Thread;
 		var work = new Work (false);
@@ -57,7 +57,7 @@ public class HandlerThreadTests {
 	}
 
 	[Fact]
-	public void H4_MainThread ()
+	public void MainThread ()
 	{
 		Assert.Equal (Host.MainThread.ManagedThreadId, MMHandlerThread.MainThreadID);
 		Assert.True (Host.OnMain (() => MMHandlerThread.IsMainThread));

@@ -6,7 +6,7 @@ using Com.Tencent.MM.Sdk.Storage;
 
 namespace Shared.Droid.Tests;
 
-// PhoneStatusWatcher's job P1 and BaseProfile's job B1, then the branches they rest on.
+// PhoneStatusWatcher's call events and BaseProfile's DBInfo, then the branches they rest on.
 public class PhoneAndProfileTests {
 	const int Idle = 0, Ringing = 1, OffHook = 2;
 	readonly Context phone = new ();
@@ -21,7 +21,7 @@ public class PhoneAndProfileTests {
 	void Seen (object sender, PhoneStatusWatcher.PhoneCallEventArgs e) => seen.Add ((sender, e.P0, PhoneStatusWatcher.IsCalling));
 
 	[Fact]
-	public void P1_PhoneCalls ()
+	public void PhoneCalls ()
 	{
 		watcher.PhoneCall += Seen;
 		phone.CallState = Ringing;
@@ -37,7 +37,7 @@ public class PhoneAndProfileTests {
 	}
 
 	[Fact]
-	public void B1_ProfileServesItsDBInfo ()
+	public void ProfileServesItsDBInfo ()
 	{
 		var profile = new Profile ();
 		Assert.Same (profile.Info, GetDBInfoFromJava (profile));

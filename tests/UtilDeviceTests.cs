@@ -7,7 +7,7 @@ using Com.Tencent.MM.Sdk.Platformtools;
 
 namespace Shared.Droid.Tests;
 
-// Util's jobs U12 to U17 on the device stand-in, then the branches they rest on.
+// Util's device calls on the device stand-in, then the branches they rest on.
 public class UtilDeviceTests : IDisposable {
 	readonly string dir = Directory.CreateTempSubdirectory ("device").FullName;
 	readonly Context context = new () { PackageName = "com.example.app" };
@@ -15,7 +15,7 @@ public class UtilDeviceTests : IDisposable {
 	public void Dispose () => Directory.Delete (dir, true);
 
 	[Fact]
-	public void U12_StorageCard ()
+	public void StorageCard ()
 	{
 		Context.ExternalStorageDirectory = dir;
 		Assert.True (Util.IsSDCardAvail);
@@ -30,7 +30,7 @@ public class UtilDeviceTests : IDisposable {
 	}
 
 	[Fact]
-	public void U13_Bitmaps ()
+	public void Bitmaps ()
 	{
 		var red = Bitmap.CreateBitmap (8, 8, Bitmap.Config.Argb8888);
 		red.EraseColor (unchecked ((int) 0xffff0000));
@@ -53,7 +53,7 @@ public class UtilDeviceTests : IDisposable {
 	}
 
 	[Fact]
-	public void U14_DeviceFacts ()
+	public void DeviceFacts ()
 	{
 		context.DeviceId = "35-209900-176148-1";
 		context.Line1Number = "+8613800000000";
@@ -65,11 +65,11 @@ public class UtilDeviceTests : IDisposable {
 		Assert.True (Util.CheckPermission (context, "android.permission.READ_PHONE_STATE"));
 		string ip = Util.HostIp;
 		Assert.True (ip == null || IPAddress.TryParse (ip, out var address) && !IPAddress.IsLoopback (address) && address.GetAddressBytes ().Length == 4);
-		Assert.Contains (nameof (U14_DeviceFacts), Util.Stack);
+		Assert.Contains (nameof (DeviceFacts), Util.Stack);
 	}
 
 	[Fact]
-	public void U15_AppState ()
+	public void AppState ()
 	{
 		var activity = new MainActivity { PackageName = "com.example.app", TopPackage = "com.example.app", TopActivity = typeof (MainActivity).FullName, KeyguardLocked = true };
 		activity.RunningProcesses.Add ("com.example.app:push");
@@ -83,7 +83,7 @@ public class UtilDeviceTests : IDisposable {
 	}
 
 	[Fact]
-	public void U16_Intents ()
+	public void Intents ()
 	{
 		context.AnsweredActions.Add (Intent.ActionView);
 		Assert.True (Util.IsIntentAvailable (context, new Intent (Intent.ActionView)));
@@ -97,7 +97,7 @@ public class UtilDeviceTests : IDisposable {
 	}
 
 	[Fact]
-	public void U17_Feedback ()
+	public void Feedback ()
 	{
 		var listener = new Completion ();
 		Util.PlaySound (context, 3);

@@ -7,14 +7,14 @@ using Java.Util;
 
 namespace Shared.Droid.Tests;
 
-// Util's jobs U1 to U11, then the rules and branches they rest on.
+// Util's text, number, time and file calls, then the rules and branches they rest on.
 public class UtilTextTests : IDisposable {
 	readonly string dir = Directory.CreateTempSubdirectory ("util").FullName;
 
 	public void Dispose () => Directory.Delete (dir, true);
 
 	[Fact]
-	public void U1_Hex ()
+	public void HexBothWays ()
 	{
 		Assert.Equal ("00abff", Util.EncodeHexString (new byte [] { 0x00, 0xab, 0xff }));
 		Assert.Equal (new byte [] { 0x00, 0xab, 0xff }, Util.DecodeHexString ("00abff"));
@@ -23,7 +23,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U2_NumbersFromText ()
+	public void NumbersFromText ()
 	{
 		Assert.Equal (42, Util.GetInt ("42", 0));
 		Assert.Equal (9000000000L, Util.GetLong ("9000000000", 0));
@@ -32,7 +32,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U3_NullDefaults ()
+	public void NullDefaults ()
 	{
 		Assert.False (Util.NullAs (new Java.Lang.Boolean (false), true));
 		Assert.Equal (3, Util.NullAs (new Integer (3), 9));
@@ -49,7 +49,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U4_Lists ()
+	public void Lists ()
 	{
 		Assert.Equal ("a,b", Util.ListToString (new List<string> { "a", "b" }, ","));
 		Assert.Equal (new [] { "x", "y" }, Util.StringsToList (new [] { "x", "y" }));
@@ -57,7 +57,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U5_InputChecks ()
+	public void InputChecks ()
 	{
 		Assert.True (Util.IsValidAccount ("abc_12"));
 		Assert.True (Util.IsValidPassword ("1234"));
@@ -69,7 +69,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U6_PasswordDigests ()
+	public void PasswordDigests ()
 	{
 		Assert.Equal ("5f4dcc3b5aa765d61d8327deb882cf99", Util.GetFullPasswordMD5 ("password"));
 		// the MD5 of "123456789", the first MAX_PASSWORD_LENGTH characters
@@ -78,7 +78,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U7_MarkupAndSqlText ()
+	public void MarkupAndSqlText ()
 	{
 		var map = Util.ParseXml ("<msg><a x=\"1\">hi</a><a>2</a></msg>", "msg", null);
 		Assert.Equal ("hi", map [".msg.a"]);
@@ -98,7 +98,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U8_Time ()
+	public void Time ()
 	{
 		long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 		Assert.InRange (Util.NowMilliSecond () - now, 0, 1000);
@@ -123,7 +123,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U9_SizesAndTraffic ()
+	public void SizesAndTraffic ()
 	{
 		Assert.Equal ("1.5KB", Util.GetSizeKB (1536));
 		Assert.Equal ("2.0MB", Util.GetSizeMB (2 * Util.ByteOfMb));
@@ -137,7 +137,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U10_Random ()
+	public void RandomNumbers ()
 	{
 		var drawn = Enumerable.Range (0, 300).Select (_ => Util.GetIntRandom (5, 1)).ToHashSet ();
 		Assert.Equal (new [] { 1, 2, 3, 4, 5 }, drawn.Order ());
@@ -147,7 +147,7 @@ public class UtilTextTests : IDisposable {
 	}
 
 	[Fact]
-	public void U11_FilesAndStreams ()
+	public void FilesAndStreams ()
 	{
 		string bytes = Path.Combine (dir, "a.bin"), text = Path.Combine (dir, "b.txt");
 		Assert.True (Util.WriteToFile (bytes, new byte [] { 1, 2, 3 }));

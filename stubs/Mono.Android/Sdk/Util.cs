@@ -40,7 +40,7 @@ namespace com.tencent.mm.sdk.platformtools {
 			}
 		}
 
-		// Hex (U1)
+		// Hex
 
 		public static string encodeHexString (byte [] b) => b == null ? "" : Convert.ToHexStringLower (b);
 
@@ -66,7 +66,7 @@ namespace com.tencent.mm.sdk.platformtools {
 			return uint.TryParse (s, NumberStyles.AllowHexSpecifier, invariant, out var v) ? (int) v : def;
 		}
 
-		// Numbers from text (U2)
+		// Numbers from text
 
 		public static int getInt (string s, int def) => int.TryParse (s, NumberStyles.Integer, invariant, out var v) ? v : def;
 
@@ -99,7 +99,7 @@ namespace com.tencent.mm.sdk.platformtools {
 			return numbers;
 		}
 
-		// Null defaults (U3)
+		// Null defaults
 
 		public static bool nullAs (Java.Lang.Boolean b, bool def) => b == null ? def : b.BooleanValue ();
 		public static int nullAs (Java.Lang.Integer i, int def) => i == null ? def : i.IntValue ();
@@ -117,7 +117,7 @@ namespace com.tencent.mm.sdk.platformtools {
 		public static bool isNullOrNil (string s) => string.IsNullOrEmpty (s);
 		public static bool isNullOrNil (byte [] b) => b == null || b.Length == 0;
 
-		// Lists (U4)
+		// Lists
 
 		public static string listToString (IList list, string separator) => list == null ? "" : string.Join (separator, list.Cast<object> ());
 
@@ -126,7 +126,7 @@ namespace com.tencent.mm.sdk.platformtools {
 		// As Arrays.toString: "[a, b]", and "null" for no array.
 		public static string dumpArray (object [] array) => array == null ? "null" : "[" + string.Join (", ", array.Select (e => e ?? "null")) + "]";
 
-		// Input checks (U5)
+		// Input checks
 
 		// A letter, then letters, digits, '_' or '-': MIN_ACCOUNT_LENGTH to MAX_ACCOUNT_LENGTH characters.
 		public static bool isValidAccount (string s) => s != null && s.Length >= MIN_ACCOUNT_LENGTH && s.Length <= MAX_ACCOUNT_LENGTH
@@ -146,14 +146,14 @@ namespace com.tencent.mm.sdk.platformtools {
 		// The CJK Unified Ideographs block, U+4E00 to U+9FFF.
 		public static bool isChinese (char c) => c is >= '\u4e00' and <= '\u9fff';
 
-		// Password digests (U6): the lower-case hex MD5 of the UTF-8 text.
+		// Password digests: the lower-case hex MD5 of the UTF-8 text.
 
 		public static string getFullPasswordMD5 (string s) => s == null ? null : Convert.ToHexStringLower (MD5.HashData (Encoding.UTF8.GetBytes (s)));
 
 		// The digest of the password's first MAX_PASSWORD_LENGTH characters.
 		public static string getCutPasswordMD5 (string s) => getFullPasswordMD5 (s?.Length > MAX_PASSWORD_LENGTH ? s [..MAX_PASSWORD_LENGTH] : s);
 
-		// Markup and SQL text (U7)
+		// Markup and SQL text
 
 		// parseXml (xml, tag, encoding): the map of a document whose root is tag, its text turned into bytes by the
 		// encoding (UTF-8 when null). Keys are the dotted paths from the root, ".tag.child", the n-th repeat of a
@@ -248,7 +248,7 @@ namespace com.tencent.mm.sdk.platformtools {
 			}
 		}
 
-		// Time (U8)
+		// Time
 
 		public static long nowMilliSecond () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 		public static long nowSecond () => DateTimeOffset.UtcNow.ToUnixTimeSeconds ();
@@ -290,7 +290,7 @@ namespace com.tencent.mm.sdk.platformtools {
 
 		public static string getTimeZoneOffset () => TimeZoneInfo.Local.GetUtcOffset (DateTime.UtcNow).TotalHours.ToString (invariant);
 
-		// Sizes and traffic (U9)
+		// Sizes and traffic
 
 		// Below a KB in bytes ("512B"), else in KB to one decimal ("1.5KB").
 		public static string getSizeKB (long bytes) => bytes < BYTE_OF_KB ? bytes + "B" : (bytes / (double) BYTE_OF_KB).ToString ("0.0", invariant) + "KB";
@@ -312,14 +312,14 @@ namespace com.tencent.mm.sdk.platformtools {
 		public static int guessHttpRecvLength (int length) => guessTcpRecvLength (length + HTTP_HEADER) + guessTcpDisconnectLength ();
 		public static int guessHttpContinueRecvLength (int length) => guessTcpRecvLength (length);
 
-		// Random (U10)
+		// Random
 
 		// A number between the two bounds, both included, in whichever order they come.
 		public static int getIntRandom (int a, int b) => (int) Random.Shared.NextInt64 (Math.Min (a, b), Math.Max (a, b) + 1L);
 
 		public static byte [] getUuidRandom () => Guid.NewGuid ().ToByteArray ();
 
-		// Files and streams (U11)
+		// Files and streams
 
 		public static byte [] readFromFile (string path) => Safe (() => File.ReadAllBytes (path), null);
 
@@ -350,7 +350,7 @@ namespace com.tencent.mm.sdk.platformtools {
 		// Whether the file decodes as an image.
 		public static bool isImgFile (string path) => getImageOptions (path).OutWidth > 0;
 
-		// Storage card (U12): the device's external storage folder.
+		// Storage card: the device's external storage folder.
 
 		public static bool isSDCardAvail () => Directory.Exists (Context.ExternalStorageDirectory);
 
@@ -361,7 +361,7 @@ namespace com.tencent.mm.sdk.platformtools {
 
 		static long FreeSpace () => new DriveInfo (Context.ExternalStorageDirectory).AvailableFreeSpace;
 
-		// Bitmaps (U13): needRecycle recycles the bitmap given once it is used.
+		// Bitmaps: needRecycle recycles the bitmap given once it is used.
 
 		public static byte [] bmpToByteArray (Bitmap bmp, bool needRecycle)
 		{
@@ -425,7 +425,7 @@ namespace com.tencent.mm.sdk.platformtools {
 			map.Clear ();
 		}
 
-		// Device facts (U14)
+		// Device facts
 
 		public static string getDeviceId (Context context) => context?.DeviceId;
 
@@ -444,7 +444,7 @@ namespace com.tencent.mm.sdk.platformtools {
 
 		public static string getStack () => new StackTrace (true).ToString ();
 
-		// App state (U15)
+		// App state
 
 		public static string getTopActivityName (Context context) => context?.TopActivity;
 
@@ -460,7 +460,7 @@ namespace com.tencent.mm.sdk.platformtools {
 
 		public static bool isLockScreen (Context context) => context != null && context.KeyguardLocked;
 
-		// Intents (U16)
+		// Intents
 
 		public static bool isIntentAvailable (Context context, Intent intent) => context != null && intent?.Action != null && context.AnsweredActions.Contains (intent.Action);
 
@@ -482,7 +482,7 @@ namespace com.tencent.mm.sdk.platformtools {
 		// Asks for an image to be picked; the answer comes back with the request code.
 		public static void selectPicture (Context context, int requestCode) => context?.StartActivityForResult (new Intent (Intent.ActionGetContent) { Type = "image/*" }, requestCode);
 
-		// Feedback (U17)
+		// Feedback
 
 		public static void playSound (Context context, int resId) => playSound (context, resId, false, null);
 
@@ -505,7 +505,7 @@ namespace com.tencent.mm.sdk.platformtools {
 				context.Vibrating = shake;
 		}
 
-		// While p0 is pressed, p1 is selected.
+		// While the pressed view is pressed, the selected view is selected.
 		public static void transClickToSelect (View pressed, View selected) => pressed.PressedChanged += on => selected.Selected = on;
 	}
 }
