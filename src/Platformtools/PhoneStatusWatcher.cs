@@ -22,7 +22,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			if (Handle != IntPtr.Zero)
 				return;
 			const string __id = "()V";
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The new object arrives as a local reference; TransferLocalRef hands it to this peer,
 			// which replaces it with its own reference, so the local one must not be deleted here.
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -156,7 +156,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -250,7 +250,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/tencent/mm/sdk/platformtools/PhoneStatusWatcher_PhoneCallListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
@@ -332,7 +332,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 			IntPtr class_ref;
 
-			public static new IPhoneCallListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static IPhoneCallListener GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
 				return global::Java.Lang.Object.GetObject<IPhoneCallListener> (handle, transfer);
 			}

@@ -9,23 +9,23 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 	public sealed class Util : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='BEGIN_TIME']"
 		[Register ("BEGIN_TIME")]
-		public const int BeginTime = (int) 22;
+		public const int BeginTime = 22;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='BIT_OF_KB']"
 		[Register ("BIT_OF_KB")]
-		public const int BitOfKb = (int) 10;
+		public const int BitOfKb = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='BIT_OF_MB']"
 		[Register ("BIT_OF_MB")]
-		public const int BitOfMb = (int) 20;
+		public const int BitOfMb = 20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='BYTE_OF_KB']"
 		[Register ("BYTE_OF_KB")]
-		public const int ByteOfKb = (int) 1024;
+		public const int ByteOfKb = 1024;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='BYTE_OF_MB']"
 		[Register ("BYTE_OF_MB")]
-		public const int ByteOfMb = (int) 1048576;
+		public const int ByteOfMb = 1048576;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='CHINA']"
 		[Register ("CHINA")]
@@ -33,11 +33,11 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='DAY']"
 		[Register ("DAY")]
-		public const int Day = (int) 0;
+		public const int Day = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='END_TIME']"
 		[Register ("END_TIME")]
-		public const int EndTime = (int) 8;
+		public const int EndTime = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='ENGLISH']"
 		[Register ("ENGLISH")]
@@ -53,7 +53,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MASK_16BIT']"
 		[Register ("MASK_16BIT")]
-		public const int Mask16bit = (int) 65535;
+		public const int Mask16bit = 65535;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MASK_32BIT']"
 		[Register ("MASK_32BIT")]
@@ -61,55 +61,55 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MASK_4BIT']"
 		[Register ("MASK_4BIT")]
-		public const int Mask4bit = (int) 15;
+		public const int Mask4bit = 15;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MASK_8BIT']"
 		[Register ("MASK_8BIT")]
-		public const int Mask8bit = (int) 255;
+		public const int Mask8bit = 255;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MAX_32BIT_VALUE']"
 		[Register ("MAX_32BIT_VALUE")]
-		public const long Max32bitValue = (long) 4294967295L;
+		public const long Max32bitValue = 4294967295L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MAX_ACCOUNT_LENGTH']"
 		[Register ("MAX_ACCOUNT_LENGTH")]
-		public const int MaxAccountLength = (int) 20;
+		public const int MaxAccountLength = 20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MAX_DECODE_PICTURE_SIZE']"
 		[Register ("MAX_DECODE_PICTURE_SIZE")]
-		public const int MaxDecodePictureSize = (int) 2764800;
+		public const int MaxDecodePictureSize = 2764800;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MAX_PASSWORD_LENGTH']"
 		[Register ("MAX_PASSWORD_LENGTH")]
-		public const int MaxPasswordLength = (int) 9;
+		public const int MaxPasswordLength = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MILLSECONDS_OF_DAY']"
 		[Register ("MILLSECONDS_OF_DAY")]
-		public const long MillsecondsOfDay = (long) 86400000L;
+		public const long MillsecondsOfDay = 86400000L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MILLSECONDS_OF_HOUR']"
 		[Register ("MILLSECONDS_OF_HOUR")]
-		public const long MillsecondsOfHour = (long) 3600000L;
+		public const long MillsecondsOfHour = 3600000L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MILLSECONDS_OF_MINUTE']"
 		[Register ("MILLSECONDS_OF_MINUTE")]
-		public const long MillsecondsOfMinute = (long) 60000L;
+		public const long MillsecondsOfMinute = 60000L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MILLSECONDS_OF_SECOND']"
 		[Register ("MILLSECONDS_OF_SECOND")]
-		public const long MillsecondsOfSecond = (long) 1000L;
+		public const long MillsecondsOfSecond = 1000L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MINUTE_OF_HOUR']"
 		[Register ("MINUTE_OF_HOUR")]
-		public const long MinuteOfHour = (long) 60L;
+		public const long MinuteOfHour = 60L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MIN_ACCOUNT_LENGTH']"
 		[Register ("MIN_ACCOUNT_LENGTH")]
-		public const int MinAccountLength = (int) 6;
+		public const int MinAccountLength = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='MIN_PASSWORD_LENGTH']"
 		[Register ("MIN_PASSWORD_LENGTH")]
-		public const int MinPasswordLength = (int) 4;
+		public const int MinPasswordLength = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='PHOTO_DEFAULT_EXT']"
 		[Register ("PHOTO_DEFAULT_EXT")]
@@ -117,7 +117,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='SECOND_OF_MINUTE']"
 		[Register ("SECOND_OF_MINUTE")]
-		public const long SecondOfMinute = (long) 60L;
+		public const long SecondOfMinute = 60L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/field[@name='TAIWAN']"
 		[Register ("TAIWAN")]
@@ -340,7 +340,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// A null Bitmap is sent as a null JNI reference; the Java method decides what to
 				// do with it. Otherwise the handle of the existing managed peer is passed, without
 				// creating a new reference.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				// A managed bool becomes a JNI boolean, which matches the "Z" in the signature.
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
@@ -365,7 +365,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
@@ -728,7 +728,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [1];
 				// The Context is passed by its existing handle. The result may be null, and
 				// GetString then returns null.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -802,7 +802,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// Wraps the returned Java Intent, taking over its local reference. The caller owns
 				// the new wrapper.
@@ -855,7 +855,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [1];
 				// The Context handle is borrowed, not copied, so KeepAlive below is required for
 				// the duration of the call.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -916,7 +916,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [3];
 				// Three arguments: a Bitmap handle, a boolean and a float, in that order to match
 				// "ZF". The float is passed as a 32-bit JNI float.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
@@ -978,7 +978,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				// Borrowed Context handle plus an int. The int result needs no cleanup.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
@@ -994,7 +994,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "getTopActivityName.(Landroid/content/Context;)Ljava/lang/String;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -1099,7 +1099,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				// Void call. Its effect depends on the Context that is passed, which is why p1 is
 				// kept alive through it.
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
@@ -1158,8 +1158,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				// Both the Context and the Intent are borrowed handles. Each must be kept alive
 				// separately in the finally block.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
@@ -1175,7 +1175,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "isLockScreen.(Landroid/content/Context;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
@@ -1259,7 +1259,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
@@ -1291,7 +1291,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
@@ -1308,7 +1308,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "isTopActivity.(Landroid/content/Context;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
@@ -1323,7 +1323,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "isTopApplication.(Landroid/content/Context;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
@@ -1407,7 +1407,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
@@ -1450,7 +1450,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				__args [0] = new JniArgumentValue (native_p0);
 				// LinkedHashMap is already a Java peer, so its handle is passed directly and no
 				// conversion or new reference is needed.
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -1499,7 +1499,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				// The Java.Lang.Boolean is passed as a possibly null object reference, so Java can
 				// tell null apart from false. p1 is the primitive fallback.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
@@ -1518,7 +1518,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// Same null-preserving pattern as the Boolean overload, using Integer and int. The
 				// overload is chosen by the C# parameter types and bound by the signature in the
 				// id.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
@@ -1534,7 +1534,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "nullAs.(Ljava/lang/Long;J)J";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
@@ -1570,7 +1570,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "nullAsFalse.(Ljava/lang/Boolean;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
@@ -1605,7 +1605,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [1];
 				// A null Integer is passed as a null reference, and the int result is whatever
 				// Java maps it to.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
@@ -1620,7 +1620,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "nullAsNil.(Ljava/lang/Long;)J";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
@@ -1651,7 +1651,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "nullAsTrue.(Ljava/lang/Boolean;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
@@ -1709,7 +1709,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				// The int p1 is passed as is. What it selects is decided by the Java method.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -1724,7 +1724,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "playSound.(Landroid/content/Context;ILandroid/media/MediaPlayer$OnCompletionListener;)Landroid/media/MediaPlayer;";
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				// The listener is passed by handle. If it is a managed implementation, it must
 				// stay alive for as long as the Java player can call it back, not only for this
@@ -1749,7 +1749,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "playSound.(Landroid/content/Context;IZLandroid/media/MediaPlayer$OnCompletionListener;)Landroid/media/MediaPlayer;";
 			try {
 				var __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				// This four-argument overload adds a boolean in slot 2. The slot order must follow
@@ -1805,11 +1805,11 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3);
 			try {
 				var __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				// CompressFormat is a Java enum object, so its handle is passed rather than an int
 				// value.
-				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : p2.Handle);
 				__args [3] = new JniArgumentValue (native_p3);
 				__args [4] = new JniArgumentValue (p4);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
@@ -1830,9 +1830,9 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3), native_p4 = global::Android.Runtime.JNIEnv.NewString (p4);
 			try {
 				var __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
-				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : p2.Handle);
 				__args [3] = new JniArgumentValue (native_p3);
 				__args [4] = new JniArgumentValue (native_p4);
 				__args [5] = new JniArgumentValue (p5);
@@ -1877,7 +1877,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				// The Context is borrowed, and p1 is passed through as an int.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -1892,7 +1892,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "shake.(Landroid/content/Context;Z)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -1961,8 +1961,8 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				// Both Views are borrowed handles, and both must be kept alive until the call
 				// returns.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
