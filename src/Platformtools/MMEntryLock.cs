@@ -49,8 +49,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				__args [0] = new JniArgumentValue (native_p0);
 				// The key passed in is the entry name, and the Java side decides what a true
 				// result means; nothing is cached on the managed side.
-				bool __ret = _members.StaticMethods.InvokeBooleanMethod ("isLocked.(Ljava/lang/String;)Z", __args);
-				return __ret;
+				return _members.StaticMethods.InvokeBooleanMethod ("isLocked.(Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -65,8 +64,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				bool __ret = _members.StaticMethods.InvokeBooleanMethod ("lock.(Ljava/lang/String;)Z", __args);
-				return __ret;
+				return _members.StaticMethods.InvokeBooleanMethod ("lock.(Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

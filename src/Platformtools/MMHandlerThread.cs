@@ -317,8 +317,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			get {
 				try {
 					// Passes null for the arguments because the Java method takes none.
-					bool __ret = _members.StaticMethods.InvokeBooleanMethod ("isMainThread.()Z", null);
-					return __ret;
+					return _members.StaticMethods.InvokeBooleanMethod ("isMainThread.()Z", null);
 				} finally {
 				}
 			}
@@ -352,8 +351,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 					// InvokeVirtualObjectMethod dispatches through Java, so a Java subclass
 					// override is honored. The returned local reference is handed over to the
 					// wrapper.
-					global::Android.OS.Looper __ret = global::Java.Lang.Object.GetObject<global::Android.OS.Looper> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLooper.()Landroid/os/Looper;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.OS.Looper> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLooper.()Landroid/os/Looper;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -383,8 +381,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				try {
 					// The local reference from the call is transferred to the managed wrapper, so
 					// it is not freed separately.
-					global::Android.OS.Handler __ret = global::Java.Lang.Object.GetObject<global::Android.OS.Handler> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getWorkerHandler.()Landroid/os/Handler;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.OS.Handler> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getWorkerHandler.()Landroid/os/Handler;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -405,8 +402,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			// The argument is wrapped without taking ownership, because Java still holds that
 			// reference.
 			global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread.IWaitWorkThread p0 = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread.IWaitWorkThread> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.PostAtFrontOfWorker (p0);
-			return __ret;
+			return __this.PostAtFrontOfWorker (p0);
 		}
 #pragma warning restore 0169
 
@@ -419,8 +415,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// A null argument becomes a Java null. A non-null one must be a Java.Lang.Object,
 				// or the cast throws InvalidCastException before the call.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("postAtFrontOfWorker.(Lcom/tencent/mm/sdk/platformtools/MMHandlerThread$IWaitWorkThread;)I", this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("postAtFrontOfWorker.(Lcom/tencent/mm/sdk/platformtools/MMHandlerThread$IWaitWorkThread;)I", this, __args);
 			} finally {
 				// Keeps p0 alive until the Java call returns; otherwise it could be collected
 				// while Java is still using its raw handle.
@@ -474,8 +469,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			// The runnable arriving from Java is wrapped without taking ownership of the
 			// reference.
 			global::Java.Lang.IRunnable p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.PostToWorker (p0);
-			return __ret;
+			return __this.PostToWorker (p0);
 		}
 #pragma warning restore 0169
 
@@ -486,8 +480,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("postToWorker.(Ljava/lang/Runnable;)I", this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("postToWorker.(Ljava/lang/Runnable;)I", this, __args);
 			} finally {
 				// The runnable stays reachable until the JNI call completes.
 				global::System.GC.KeepAlive (p0);
@@ -507,8 +500,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		{
 			global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread.IWaitWorkThread p0 = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread.IWaitWorkThread> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.Reset (p0);
-			return __ret;
+			return __this.Reset (p0);
 		}
 #pragma warning restore 0169
 
@@ -519,8 +511,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("reset.(Lcom/tencent/mm/sdk/platformtools/MMHandlerThread$IWaitWorkThread;)I", this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("reset.(Lcom/tencent/mm/sdk/platformtools/MMHandlerThread$IWaitWorkThread;)I", this, __args);
 			} finally {
 				// Keeps the callback object alive across the JNI call.
 				global::System.GC.KeepAlive (p0);
@@ -556,8 +547,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			// The callback is wrapped without ownership; if it was created in Java,
 			// IResetCallbackInvoker wraps it.
 			global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread.IResetCallback p0 = global::Java.Lang.Object.GetObject<global::Com.Tencent.MM.Sdk.Platformtools.MMHandlerThread.IResetCallback> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SyncReset (p0);
-			return __ret;
+			return __this.SyncReset (p0);
 		}
 #pragma warning restore 0169
 
@@ -569,8 +559,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// Returns the int result of the Java call unchanged.
-				int __ret = _members.InstanceMethods.InvokeVirtualInt32Method ("syncReset.(Lcom/tencent/mm/sdk/platformtools/MMHandlerThread$ResetCallback;)I", this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("syncReset.(Lcom/tencent/mm/sdk/platformtools/MMHandlerThread$ResetCallback;)I", this, __args);
 			} finally {
 				// Keeps the callback reachable until the synchronous Java call returns.
 				global::System.GC.KeepAlive (p0);

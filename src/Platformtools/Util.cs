@@ -207,8 +207,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 				// A primitive result holds no JNI reference, so nothing needs to be released and
 				// the finally block stays empty.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, null);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, null);
 			} finally {
 			}
 		}
@@ -224,8 +223,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 
 				// Same pattern as IsDayTimeNow. Each read of this property makes a new JNI call,
 				// so its value can change between reads.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, null);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, null);
 			} finally {
 			}
 		}
@@ -319,8 +317,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				__args [1] = new JniArgumentValue (native_p1);
 				// InvokeInt32Method matches the trailing "I" in the signature. The int result
 				// comes back by value, so no reference is returned.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				// Local references are released in the same order they were created. The finally
 				// block runs even when the Java call throws, which keeps the local reference table
@@ -367,8 +364,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				// The string's reference is deleted first, then the Context is kept alive until
 				// after the call. Both steps run whether or not the Java call throws.
@@ -384,8 +380,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "checkSDCardFull.()Z";
 			// There is no try/finally here because no argument creates a reference and the result
 			// is a primitive.
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='convertStreamToString' and count(parameter)=1 and parameter[1][@type='java.io.InputStream']]"
@@ -421,8 +416,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "currentDayInMills.()J";
 			// The "J" result is a 64-bit Java long and maps to a C# long, so it holds millisecond
 			// values without truncation.
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='currentMonthInMills' and count(parameter)=0]"
@@ -430,8 +424,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		public static unsafe long CurrentMonthInMills ()
 		{
 			const string __id = "currentMonthInMills.()J";
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='currentTicks' and count(parameter)=0]"
@@ -441,8 +434,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			// Same no-argument long pattern as the other time getters. The value is returned as
 			// Java computes it, with no conversion on the managed side.
 			const string __id = "currentTicks.()J";
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='currentWeekInMills' and count(parameter)=0]"
@@ -450,8 +442,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		public static unsafe long CurrentWeekInMills ()
 		{
 			const string __id = "currentWeekInMills.()J";
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='currentYearInMills' and count(parameter)=0]"
@@ -459,8 +450,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		public static unsafe long CurrentYearInMills ()
 		{
 			const string __id = "currentYearInMills.()J";
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='decodeHexString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -494,8 +484,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -766,8 +755,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -825,8 +813,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -842,8 +829,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			// arguments without any compile error.
 			__args [0] = new JniArgumentValue (p0);
 			__args [1] = new JniArgumentValue (p1);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='getLine1Number' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
@@ -875,8 +861,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt64Method (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -940,8 +925,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -980,8 +964,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// Borrowed Context handle plus an int. The int result needs no cleanup.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1021,8 +1004,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			var __args = stackalloc JniArgumentValue [1];
 			// An int in and an int out, so there are no references and no try/finally block.
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='guessHttpRecvLength' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1032,8 +1014,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "guessHttpRecvLength.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='guessHttpSendLength' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1043,8 +1024,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "guessHttpSendLength.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='guessTcpConnectLength' and count(parameter)=0]"
@@ -1054,8 +1034,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "guessTcpConnectLength.()I";
 			// This is the no-argument form of the guess* family. Java computes its result each
 			// call.
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='guessTcpDisconnectLength' and count(parameter)=0]"
@@ -1063,8 +1042,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		public static unsafe int GuessTcpDisconnectLength ()
 		{
 			const string __id = "guessTcpDisconnectLength.()I";
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='guessTcpRecvLength' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1074,8 +1052,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "guessTcpRecvLength.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='guessTcpSendLength' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1085,8 +1062,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "guessTcpSendLength.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='installPack' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.content.Context']]"
@@ -1117,8 +1093,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			var __args = stackalloc JniArgumentValue [1];
 			// A C# char is 16-bit like a Java char, so it maps directly to "C" with no conversion.
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='isChinese' and count(parameter)=1 and parameter[1][@type='char']]"
@@ -1128,8 +1103,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "isChinese.(C)Z";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='isImgFile' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -1142,8 +1116,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1160,8 +1133,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// separately in the finally block.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -1176,8 +1148,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1193,8 +1164,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			__args [0] = new JniArgumentValue (p0);
 			__args [1] = new JniArgumentValue (p1);
 			__args [2] = new JniArgumentValue (p2);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='isNullOrNil' and count(parameter)=1 and parameter[1][@type='byte[]']]"
@@ -1208,8 +1178,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				if (p0 != null) {
 					// Copies back even though only a boolean is returned, so p0 matches Java's
@@ -1231,8 +1200,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1245,8 +1213,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "isNum.(C)Z";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='isProcessRunning' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
@@ -1261,8 +1228,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 				GC.KeepAlive (p0);
@@ -1277,8 +1243,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			var __args = stackalloc JniArgumentValue [1];
 			// The long is passed straight through. The boolean result needs no cleanup.
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='isServiceRunning' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
@@ -1293,8 +1258,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 				GC.KeepAlive (p0);
@@ -1309,8 +1273,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1324,8 +1287,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1342,8 +1304,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1358,8 +1319,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1374,8 +1334,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1390,8 +1349,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -1409,8 +1367,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 				GC.KeepAlive (p0);
@@ -1468,8 +1425,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			__args [0] = new JniArgumentValue (p0);
 			// Passes a long and returns a long, with no managed arithmetic. The difference from
 			// now is computed in Java.
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='nowMilliSecond' and count(parameter)=0]"
@@ -1477,8 +1433,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		public static unsafe long NowMilliSecond ()
 		{
 			const string __id = "nowMilliSecond.()J";
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='nowSecond' and count(parameter)=0]"
@@ -1486,8 +1441,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 		public static unsafe long NowSecond ()
 		{
 			const string __id = "nowSecond.()J";
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, null);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='nullAs' and count(parameter)=2 and parameter[1][@type='java.lang.Boolean'] and parameter[2][@type='boolean']]"
@@ -1501,8 +1455,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// tell null apart from false. p1 is the primitive fallback.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1520,8 +1473,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// id.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1536,8 +1488,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt64Method (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1571,8 +1522,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1589,8 +1539,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// Handle.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1606,8 +1555,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				// A null Integer is passed as a null reference, and the int result is whatever
 				// Java maps it to.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1621,8 +1569,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt64Method (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1652,8 +1599,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -1854,8 +1800,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			// An int goes in and a long comes out, so a large number of seconds still fits in the
 			// result.
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='secondsToNow' and count(parameter)=1 and parameter[1][@type='long']]"
@@ -1865,8 +1810,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "secondsToNow.(J)J";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='selectPicture' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int']]"
@@ -1948,8 +1892,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 			const string __id = "ticksToNow.(J)J";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.mm.sdk.platformtools']/class[@name='Util']/method[@name='transClickToSelect' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='android.view.View']]"
@@ -1981,8 +1924,7 @@ namespace Com.Tencent.MM.Sdk.Platformtools
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				// The array reference exists only for non-null p1. The string reference is deleted
