@@ -115,7 +115,7 @@ public class UtilTextTests : IDisposable {
 		Assert.Equal ("2:05", Util.FormatSecToMin (125));
 		Assert.Equal (DateTimeOffset.FromUnixTimeSeconds (86400).LocalDateTime.ToString ("yyyy-MM-dd HH:mm:ss"), Util.FormatUnixTime (86400));
 		Assert.True (Util.IsNightTime (23, Util.BeginTime, Util.EndTime));
-		Assert.Equal (DateTime.Now.Hour is >= 8 and < 22, Util.IsDayTimeNow);
+		Assert.Equal (DateTime.Now.Hour is >= Util.EndTime and < Util.BeginTime, Util.IsDayTimeNow);
 		Assert.Equal (TimeZoneInfo.Local.Id, Util.TimeZone);
 		var offset = TimeZoneInfo.Local.GetUtcOffset (DateTime.UtcNow);
 		Assert.Equal (offset.TotalHours, double.Parse (Util.TimeZoneOffset, System.Globalization.CultureInfo.InvariantCulture));
