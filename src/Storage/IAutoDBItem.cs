@@ -36,7 +36,7 @@ namespace Com.Tencent.MM.Sdk.Storage {
 			{
 				const string __id = "()V";
 
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				try {
