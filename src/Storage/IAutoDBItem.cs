@@ -39,12 +39,9 @@ namespace Com.Tencent.MM.Sdk.Storage {
 				if (Handle != IntPtr.Zero)
 					return;
 
-				try {
-					var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
-					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-				} finally {
-				}
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}
 
 		}
